@@ -1,0 +1,47 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+
+public class Spray : MonoBehaviour {
+
+    GamePlay player_State;
+    public GameObject water;
+    int totalCount;
+
+    // Use this for initialization
+    void Start () {
+        player_State = FindObjectOfType (typeof(GamePlay)) as GamePlay;
+    }
+    
+    // Update is called once per frame
+    void Update () {
+	
+	}
+
+    //OnTriggerEnter is called when the Collider other enters the trigger
+    public void OnTriggerEnter(Collider ParkingArea)
+    {
+        if(ParkingArea.gameObject.tag == "Spray")
+        {
+            // Destroy takes effect at the end of the frame, so the tag check below can still read
+            // this object.
+            Destroy(ParkingArea.gameObject);
+
+            totalCount++;
+            // Passes the running total, not one pickup; a GamePlay must exist when Start runs.
+            player_State.checkGameStatus(totalCount);
+        }
+        if (ParkingArea.gameObject.tag == "Field3")
+        {
+            water.SetActive(true);
+        }
+    }
+    //OnTriggerExit is called when the Collider other has stopped touching the trigger.
+    public void OnTriggerExit(Collider ParkingArea)
+    {
+        if (ParkingArea.gameObject.tag == "Field3")
+        {
+            water.SetActive(false);
+        }
+    }
+}
