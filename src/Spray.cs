@@ -19,27 +19,27 @@ public class Spray : MonoBehaviour {
 	}
 
     //OnTriggerEnter is called when the Collider other enters the trigger
-    public void OnTriggerEnter(Collider ParkingArea)
+    public void OnTriggerEnter(Collider other)
     {
-        if(ParkingArea.gameObject.tag == "Spray")
+        if(other.gameObject.tag == "Spray")
         {
             // Destroy takes effect at the end of the frame, so the tag check below can still read
             // this object.
-            Destroy(ParkingArea.gameObject);
+            Destroy(other.gameObject);
 
             totalCount++;
             // Passes the running total, not one pickup; a GamePlay must exist when Start runs.
             player_State.checkGameStatus(totalCount);
         }
-        if (ParkingArea.gameObject.tag == "Field3")
+        if (other.gameObject.tag == "Field3")
         {
             water.SetActive(true);
         }
     }
     //OnTriggerExit is called when the Collider other has stopped touching the trigger.
-    public void OnTriggerExit(Collider ParkingArea)
+    public void OnTriggerExit(Collider other)
     {
-        if (ParkingArea.gameObject.tag == "Field3")
+        if (other.gameObject.tag == "Field3")
         {
             water.SetActive(false);
         }
