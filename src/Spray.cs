@@ -4,13 +4,13 @@ using UnityEngine.UI;
 
 public class Spray : MonoBehaviour {
 
-    GamePlay player_State;
+    GamePlay gamePlay;
     public GameObject water;
     int totalCount;
 
     // Use this for initialization
     void Start () {
-        player_State = FindObjectOfType (typeof(GamePlay)) as GamePlay;
+        gamePlay = FindObjectOfType (typeof(GamePlay)) as GamePlay;
     }
     
     // Update is called once per frame
@@ -29,7 +29,7 @@ public class Spray : MonoBehaviour {
 
             totalCount++;
             // Passes the running total, not one pickup; a GamePlay must exist when Start runs.
-            player_State.checkGameStatus(totalCount);
+            gamePlay.checkGameStatus(totalCount);
         }
         if (other.gameObject.tag == "Field3")
         {
